@@ -3,7 +3,6 @@
 using System.IO;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Video;
 using UnityEngine.XR;
@@ -28,8 +27,6 @@ public static class Hilfe
         InputTracking.centerEyeRotation = Quaternion.identity;
         Application.targetFrameRate = -1;
         Application.quitRequested = false;
-        Input.keysDown.Clear();
-        SceneManager.pendingScene = null;
         motor = new Motor(TextWriter.Null);
     }
 
