@@ -909,13 +909,16 @@ public class Wirtschaft : MonoBehaviour
     public void Play()
     {
         // The guard keeps a repeated press from restarting the player. Starting the video pauses
-        // all three audio pieces.
+        // all three audio pieces and clears their flags, so the next AudioPlay press plays again.
         if (!videoplayer.isPlaying)
         {
             videoplayer.Play();
             myRadio1.Pause();
             myRadio2.Pause(); 
             myRadio3.Pause();  
+            radio1An = false;
+            radio2An = false;
+            radio3An = false;
         }
     }
 

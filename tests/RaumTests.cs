@@ -314,6 +314,8 @@ public class RaumTests
         Befehl("VideosAktivieren", "Play", "AudioPlay3");
         Assert.True(Video.isPaused);
         Assert.True(Ton("myRadio3").isPlaying);
+        Befehl("Play", "AudioPlay3");
+        Assert.True(Ton("myRadio3").isPlaying);
     }
 
     [Fact]
